@@ -131,8 +131,10 @@ namespace Dalrazo.Bd.Llamadas
           if (_varchar2 != null)
           {
             _parametro.DbType = DbType.String;
-            // PL/SQL's largest VARCHAR2, so that the provider knows how much to read back.
-            _parametro.Size = _varchar2.Longitud == 0 && _info.IsOut ? 32767 : _varchar2.Longitud;
+            // Only an output gets a size (PL/SQL's largest VARCHAR2 when it has no length), so that
+            // the provider knows how much to read back; on an input, a size would cut the value.
+            if (_info.IsOut)
+              _parametro.Size = _varchar2.Longitud == 0 ? 32767 : _varchar2.Longitud;
           }
           else if (_info.GetCustomAttribute<NUMBERAttribute>() != null)
             _parametro.DbType = DbType.Decimal;

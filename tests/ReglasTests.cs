@@ -72,6 +72,17 @@ namespace Dalrazo.Bd.Tests
     }
 
     [Fact]
+    public void Un_texto_mas_largo_que_su_VARCHAR2_llega_entero()
+    {
+      decimal? _pagina;
+      Cs_grafdoc_pkg.INSERTAR_RSOCGRAF(
+        _transaccion, "R1234567890123456789X", "doc", "p", "/r", out _pagina);
+      Assert.Equal("R1234567890123456789X",
+        new NpgsqlCommand("SELECT claves[1] FROM cs_grafdoc_pkg.paginas", _conexion, _transaccion)
+          .ExecuteScalar());
+    }
+
+    [Fact]
     public void La_llamada_va_en_la_transaccion_del_llamador()
     {
       decimal? _primera, _segunda, _tras_deshacer;
